@@ -1,4 +1,3 @@
-using Obsalin.Properties;
 using System.Security.Cryptography;
 
 namespace Obsalin
@@ -230,5 +229,25 @@ namespace Obsalin
                 this._verificationStatus = value;
             }
         }
+    }
+
+    public class OlxUserImages
+    {
+    }
+
+    public class OlxShowroomAddress
+    {
+    }
+
+    public class Lead
+    {
+    }
+
+    public class LeadTarget
+    {
+    }
+
+    public class Log
+    {
     }
 }

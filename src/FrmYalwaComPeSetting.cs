@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
+using Obsalin.Shared;
 using Sunny.UI;
+using SunnyUI.Common;
 
 namespace Obsalin
 {
@@ -116,7 +119,7 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = this.FilterUrls.Text;
 
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {

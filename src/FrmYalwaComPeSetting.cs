@@ -108,6 +108,8 @@ namespace Obsalin
                     FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
 
                 step = 3;
+                foreach (var interval in new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax })
+                    Convert.ToInt32(interval.Text);
                 Session.Cfg.Username = Username.Text;
                 Session.Cfg.Password = Password.Text.EncryptRSA("");
                 Session.Cfg.IsSaveOnlyHasPhone = this.IsSaveOnlyHasPhone.Checked;
@@ -124,6 +126,8 @@ namespace Obsalin
             catch (Exception ex)
             {
                 App.Debug($"Error btnOK_Click (step {step}): " + ex.Message, "FrmYalwaComPeSetting");
+                this.DialogResult = DialogResult.None;
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -179,7 +183,7 @@ namespace Obsalin
             this.IsSaveOnlyHasPhone.Text = l.IsSaveOnlyHasPhone;
 
             this.LblInterval.Text = l.Interval;
-            this.LblIntervalList.Text = l.GetDetail;
+            this.LblIntervalList.Text = l.GetList;
             this.LblIntervalNextPage.Text = l.NextPage;
             this.LblIntervalDetail.Text = l.GetDetail;
 

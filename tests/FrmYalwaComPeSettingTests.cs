@@ -134,7 +134,20 @@ namespace Obsalin.Tests
             try
             {
                 using (var form = Open(session))
+                using (var timer = new Timer { Interval = 200 })
                 {
+                    timer.Tick += (sender, e) =>
+                    {
+                        foreach (Form open in Application.OpenForms)
+                        {
+                            if (open != form)
+                            {
+                                open.Close();
+                                return;
+                            }
+                        }
+                    };
+                    timer.Start();
                     Find<TextBox>(form, "IntervalListMax").Text = "abc";
                     Click(form, "btnOK");
                 }

@@ -50,8 +50,6 @@ namespace Obsalin
 
         public FrmYalwaComPeSetting(AppSession session) : base()
         {
-            components = null;
-
             InitializeComponent();
 
             Session = session;
